@@ -1,0 +1,14 @@
+public class GameManager
+{
+	bool isBgm;
+
+	public bool GetIsBgm()
+	{
+		return isBgm;
+	}
+
+	public void SetIsBgm(bool value)
+	{
+		isBgm = value;
+	}
+}
